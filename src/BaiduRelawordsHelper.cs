@@ -1,3 +1,6 @@
+using System.Collections.Specialized;
+using System.Web;
+
 namespace FentaZa.Taobao.Relawords
 {
     /// <summary>
@@ -16,5 +19,11 @@ namespace FentaZa.Taobao.Relawords
         public BaiduRelawordsHelper()
         {
         }
+
+        public string GetProviderName() => "百度";
+
+        public string GetLinkUrl(string keyword) => "http://www.baidu.com/s?wd=" + HttpUtility.UrlEncode(keyword);
+
+        public StringCollection GetRelawords(string keyword, StringCollection existingWords) => MyCrawl.GetRelawords(GetLinkUrl(keyword), keyword, existingWords);
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Specialized;
+using System.Web;
+
 namespace FentaZa.Taobao.Relawords
 {
     /// <summary>
@@ -16,5 +19,11 @@ namespace FentaZa.Taobao.Relawords
         public Buy360RelawordsHelper()
         {
         }
+
+        public string GetProviderName() => "购买网";
+
+        public string GetLinkUrl(string keyword) => "http://www.buy360.com/search?q=" + HttpUtility.UrlEncode(keyword);
+
+        public StringCollection GetRelawords(string keyword, StringCollection existingWords) => MyCrawl.GetRelawords(GetLinkUrl(keyword), keyword, existingWords);
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Specialized;
+using System.Web;
+
 namespace FentaZa.Taobao.Relawords
 {
     /// <summary>
@@ -17,5 +20,11 @@ namespace FentaZa.Taobao.Relawords
         {
 
         }
+
+        public string GetProviderName() => "Google";
+
+        public string GetLinkUrl(string keyword) => "http://www.google.com.hk/search?q=" + HttpUtility.UrlEncode(keyword);
+
+        public StringCollection GetRelawords(string keyword, StringCollection existingWords) => MyCrawl.GetRelawords(GetLinkUrl(keyword), keyword, existingWords);
     }
 }

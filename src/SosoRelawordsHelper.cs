@@ -1,3 +1,6 @@
+using System.Collections.Specialized;
+using System.Web;
+
 namespace FentaZa.Taobao.Relawords
 {
     /// <summary>
@@ -18,5 +21,10 @@ namespace FentaZa.Taobao.Relawords
 
         }
 
+        public string GetProviderName() => "搜搜";
+
+        public string GetLinkUrl(string keyword) => "http://www.soso.com/q?w=" + HttpUtility.UrlEncode(keyword);
+
+        public StringCollection GetRelawords(string keyword, StringCollection existingWords) => MyCrawl.GetRelawords(GetLinkUrl(keyword), keyword, existingWords);
     }
 }

@@ -1,0 +1,4 @@
+namespace FentaZa.Common
+{
+    public delegate void ShowMessageDelegate(string message);
+}
