@@ -6,9 +6,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using FentaZa.Common;
-using System.Data.OleDb;
 using NPOI.HSSF.UserModel;
-using System.Web;
 
 namespace FentaZa.Taobao.Relawords
 {
@@ -71,7 +69,6 @@ namespace FentaZa.Taobao.Relawords
         [STAThread]
         static void Main() => Application.Run(new frmMain());
 
-        private int currentIndex = 1;
         #region Win32 设置的事件处理
         private void frmMain_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
